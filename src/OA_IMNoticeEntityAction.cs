@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using PersistenceLayer;
+namespace BusinessEntity
+{
+	/// <summary>
+	/// Static helpers only: the private constructor plus abstract keep the class from being created
+	/// or derived from.
+	/// </summary>
+	public abstract class OA_IMNoticeEntityAction
+	{
+		
+		#region 构造函数
+        private OA_IMNoticeEntityAction()
+		{}
+		#endregion
+		
+		#region 保存方法Save
+		/// <summary>
+		/// A null argument is ignored, so callers get no signal that nothing was saved.
+		/// </summary>
+		public static void Save(OA_IMNoticeEntity obj)
+		{
+			if(obj!=null)
+				obj.Save();
+		}
+		#endregion
+		
+		#region 检索方法Retrieve
+		/// <summary>
+		/// Returns null when no stored row has this Id.
+		/// </summary>
+		public static OA_IMNoticeEntity RetrieveAOA_IMNoticeEntity(Int32 Id)
+		{
+			OA_IMNoticeEntity obj = new OA_IMNoticeEntity();
+			obj.Id = Id;
+			obj.Retrieve();
+			
+			// IsPersistent separates a loaded row from the new object built above.
+			if(obj.IsPersistent)
+				return obj;
+			else
+				return null;
+		}
+		#endregion
+		
+		#region 检索集合对象方法RetrieveCollection
+        /// <summary>
+        /// Loads notices for all users with no filter or order.
+        /// </summary>
+        public static EntityContainer RetrieveOA_IMNoticeEntity()
+		{
+        	RetrieveCriteria criteria = new RetrieveCriteria(typeof(OA_IMNoticeEntity));
+
+            return criteria.AsEntityContainer();
+		}
+
+        /// <summary>
+        /// Same unfiltered load as a DataTable.
+        /// </summary>
+        public static DataTable GetOA_IMNoticeEntity()
+        {
+            RetrieveCriteria criteria = new RetrieveCriteria(typeof(OA_IMNoticeEntity));
+
+            return criteria.AsDataTable();
+        }
+		#endregion
+	}
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using PersistenceLayer;
+namespace BusinessEntity
+{
+	/// <summary>
+	/// Static helpers only: the private constructor plus abstract keep the class from being created
+	/// or derived from.
+	/// </summary>
+	public abstract class OA_roleDeskSetEntityAction
+	{
+		
+		#region 构造函数
+        private OA_roleDeskSetEntityAction()
+		{}
+		#endregion
+		
+		#region 保存方法Save
+		/// <summary>
+		/// A null argument is ignored, so callers get no signal that nothing was saved.
+		/// </summary>
+		public static void Save(OA_roleDeskSetEntity obj)
+		{
+			if(obj!=null)
+				obj.Save();
+		}
+		#endregion
+		
+		#region 检索方法Retrieve
+		/// <summary>
+		/// Returns null when no stored row has this ID.
+		/// </summary>
+		public static OA_roleDeskSetEntity RetrieveAOA_roleDeskSetEntity(Int32 ID)
+		{
+			OA_roleDeskSetEntity obj = new OA_roleDeskSetEntity();
+			obj.ID = ID;
+			obj.Retrieve();
+			
+			// IsPersistent separates a loaded row from the new object built above.
+			if(obj.IsPersistent)
+				return obj;
+			else
+				return null;
+		}
+		#endregion
+		
+		#region 检索集合对象方法RetrieveCollection
+        /// <summary>
+        /// Loads every row for all users with no filter.
+        /// </summary>
+        public static EntityContainer RetrieveOA_roleDeskSetEntity()
+		{
+        	RetrieveCriteria criteria = new RetrieveCriteria(typeof(OA_roleDeskSetEntity));
+
+            return criteria.AsEntityContainer();
+		}
+
+        /// <summary>
+        /// Same unfiltered load as a DataTable.
+        /// </summary>
+        public static DataTable GetOA_roleDeskSetEntity()
+        {
+            RetrieveCriteria criteria = new RetrieveCriteria(typeof(OA_roleDeskSetEntity));
+
+            return criteria.AsDataTable();
+        }
+		#endregion
+	}
+}
