@@ -65,7 +65,7 @@ namespace PersistenceLayer
                 command.Parameters.AddWithValue("@key", key.GetValue(this));
                 using (SqliteDataReader reader = command.ExecuteReader())
                     if (reader.Read())
-                        Store.Fill(reader, this);
+                        Store.Fill(reader, this, Store.Columns(GetType()));
             }
         }
     }

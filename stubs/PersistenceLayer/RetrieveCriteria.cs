@@ -25,13 +25,14 @@ namespace PersistenceLayer
         public EntityContainer AsEntityContainer()
         {
             EntityContainer container = new EntityContainer();
+            List<PropertyInfo> columns = Store.Columns(m_Type);
             using (SqliteConnection connection = Store.Open())
             using (SqliteCommand command = Store.Select(connection, m_Type))
             using (SqliteDataReader reader = command.ExecuteReader())
                 while (reader.Read())
                 {
                     EntityObject obj = (EntityObject)Activator.CreateInstance(m_Type);
-                    Store.Fill(reader, obj);
+                    Store.Fill(reader, obj, columns);
                     container.Add(obj);
                 }
             return container;

@@ -89,9 +89,8 @@ namespace PersistenceLayer
         /// <summary>
         /// Loads the current row into the object and makes it persistent; a NULL column leaves its property as it is.
         /// </summary>
-        internal static void Fill(SqliteDataReader reader, EntityObject obj)
+        internal static void Fill(SqliteDataReader reader, EntityObject obj, List<PropertyInfo> columns)
         {
-            List<PropertyInfo> columns = Columns(obj.GetType());
             object[] values = Values(reader, columns);
             for (int i = 0; i < columns.Count; i++)
                 if (values[i] != DBNull.Value)
