@@ -17,7 +17,9 @@ namespace PersistenceLayer
     {
         /// <summary>
         /// Opens the SQLite file named by OA_DATABASE, else OA.db beside the program, and creates
-        /// the tables from OA.sql when the file has none yet.
+        /// the tables from OA.sql when the file has none yet. The connection waits up to 30 seconds
+        /// for another connection's lock instead of failing, and looks for the tables again inside
+        /// a write transaction, so connections that open a new file together create them once.
         /// </summary>
         internal static SqliteConnection Open()
         {
@@ -28,12 +30,20 @@ namespace PersistenceLayer
             connection.Open();
             using (SqliteCommand command = connection.CreateCommand())
             {
+                command.CommandText = "PRAGMA busy_timeout = 30000";
+                command.ExecuteNonQuery();
                 command.CommandText = "SELECT count(*) FROM sqlite_master WHERE type = 'table'";
                 if ((long)command.ExecuteScalar() == 0)
-                {
-                    command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "OA.sql"));
-                    command.ExecuteNonQuery();
-                }
+                    using (SqliteTransaction transaction = connection.BeginTransaction())
+                    {
+                        command.Transaction = transaction;
+                        if ((long)command.ExecuteScalar() == 0)
+                        {
+                            command.CommandText = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "OA.sql"));
+                            command.ExecuteNonQuery();
+                        }
+                        transaction.Commit();
+                    }
             }
             return connection;
         }

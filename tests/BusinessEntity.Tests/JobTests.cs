@@ -1,6 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.Data.Sqlite;
 using PersistenceLayer;
 using Xunit;
 
@@ -70,6 +73,53 @@ namespace BusinessEntity.Tests
             Assert.False(again.IsHasCPT);
             Assert.Equal("carol", again.UserName);
             Assert.Equal(count, OA_userEntityAction.RetrieveOA_userEntity().Count);
+        }
+
+        [Fact]
+        public async Task SavesThatMeetOtherConnectionsWaitAndAreAllStored()
+        {
+            string shared = Environment.GetEnvironmentVariable("OA_DATABASE");
+            string path = Path.Combine(Path.GetTempPath(), "OA-test-" + Guid.NewGuid().ToString("N") + ".db");
+            Environment.SetEnvironmentVariable("OA_DATABASE", path);
+            try
+            {
+                // Threads on a new file also meet while its tables are created.
+                await Task.WhenAll(Enumerable.Range(0, 4).Select(thread => Task.Factory.StartNew(() =>
+                {
+                    for (int i = 0; i < 10; i++)
+                    {
+                        OA_userEntity user = NewUser("user" + thread + "-" + i);
+                        OA_userEntityAction.Save(user);
+                        user.Mobile = "13800000001";
+                        OA_userEntityAction.Save(user);
+                    }
+                }, TaskCreationOptions.LongRunning)));
+                EntityContainer all = OA_userEntityAction.RetrieveOA_userEntity();
+                Assert.Equal(40, all.Count);
+                Assert.All(all.Cast<OA_userEntity>(), user => Assert.Equal("13800000001", user.Mobile));
+
+                // Another connection holds the file for half a second while it reads.
+                Task save;
+                using (SqliteConnection other = new SqliteConnection("Data Source=" + path))
+                {
+                    other.Open();
+                    using (SqliteTransaction reading = other.BeginTransaction(deferred: true))
+                    using (SqliteCommand read = other.CreateCommand())
+                    {
+                        read.Transaction = reading;
+                        read.CommandText = "SELECT count(*) FROM OA_user";
+                        read.ExecuteScalar();
+                        save = Task.Run(() => OA_userEntityAction.Save(NewUser("dave")));
+                        await Task.Delay(500);
+                    }
+                }
+                await save;
+                Assert.Equal(41, OA_userEntityAction.RetrieveOA_userEntity().Count);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("OA_DATABASE", shared);
+            }
         }
 
         [Fact]
