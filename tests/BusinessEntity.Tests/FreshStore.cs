@@ -16,7 +16,15 @@ namespace BusinessEntity.Tests
         [ModuleInitializer]
         internal static void Use()
         {
-            Environment.SetEnvironmentVariable("OA_DATABASE", Path.Combine(Path.GetTempPath(), "OA-test-" + Guid.NewGuid().ToString("N") + ".db"));
+            Environment.SetEnvironmentVariable("OA_DATABASE", NewFile());
+        }
+
+        /// <summary>
+        /// The path of a store file that does not exist yet.
+        /// </summary>
+        internal static string NewFile()
+        {
+            return Path.Combine(Path.GetTempPath(), "OA-test-" + Guid.NewGuid().ToString("N") + ".db");
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Data.Sqlite;
@@ -79,7 +78,7 @@ namespace BusinessEntity.Tests
         public async Task SavesThatMeetOtherConnectionsWaitAndAreAllStored()
         {
             string shared = Environment.GetEnvironmentVariable("OA_DATABASE");
-            string path = Path.Combine(Path.GetTempPath(), "OA-test-" + Guid.NewGuid().ToString("N") + ".db");
+            string path = FreshStore.NewFile();
             Environment.SetEnvironmentVariable("OA_DATABASE", path);
             try
             {
